@@ -21,10 +21,10 @@ public partial class manage_Template_Default : System.Web.UI.Page
         // Posted values are restored before Page_Load, so on postback this overwrites them and the
         // delete below uses the query-string name.
         hffilename.Value = filename;
-        string CreateStr = FileSystemObject.ReadFile(GetTemplatePath(filename));
+        string content = FileSystemObject.ReadFile(GetTemplatePath(filename));
         if (!this.IsPostBack)
         {
-            textContent.Text = CreateStr;
+            textContent.Text = content;
         }
         else
         {
